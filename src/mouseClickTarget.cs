@@ -14,7 +14,7 @@ public class mouseClickTarget : MonoBehaviour
         agents = FindObjectsOfType(typeof(NavMeshAgent)) as NavMeshAgent[];
     }
 
-    public virtual void UdateAgentTargets(Vector3 targetPosition)
+    public virtual void UpdateAgentTargets(Vector3 targetPosition)
     {
         foreach (NavMeshAgent agent in agents)
         {
@@ -34,7 +34,7 @@ public class mouseClickTarget : MonoBehaviour
             if (Physics.Raycast(ray.origin, ray.direction, out hit))
             {
                 Vector3 targetPosition = hit.point;
-                UdateAgentTargets(targetPosition);
+                UpdateAgentTargets(targetPosition);
                 // The marker sits one unit above the hit point rather than on the surface itself.
                 marker.position = (targetPosition + new Vector3(0, 1, 0));
             }

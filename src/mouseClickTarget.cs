@@ -28,7 +28,7 @@ public class mouseClickTarget : MonoBehaviour
         if (Input.GetMouseButtonDown(MouseButton))
         {
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-            RaycastHit hit = new RaycastHit();
+            RaycastHit hit;
             // The ray has no length limit, so any collider under the cursor counts; a click on
             // empty sky leaves agents and marker unchanged.
             if (Physics.Raycast(ray.origin, ray.direction, out hit))
